@@ -20,7 +20,7 @@ public class TokenizeTests {
 		return Assert.Single (callback.Results);
 	}
 
-	static string?[] Values (BinData bin) => new[] {
+	internal static string?[] Values (BinData bin) => new[] {
 		bin.Commercial, bin.CountryOfIssuance, bin.Debit, bin.DurbinRegulated, bin.Healthcare, bin.IssuingBank, bin.Payroll, bin.Prepaid, bin.ProductId,
 	};
 

@@ -1,14 +1,42 @@
 // Stand-in for the card library's BinData, from the binding's Register names and signatures: the
-// card's issuer data, each value a string.
+// card's issuer data, each value a string; it passes through a Parcel.
 package com.belvitia.api;
 
+import android.os.Parcel;
+import android.os.Parcelable;
 import org.json.JSONObject;
 
-public class BinData {
+public class BinData implements Parcelable {
 	private String commercial, countryOfIssuance, debit, durbinRegulated, healthcare, issuingBank, payroll, prepaid,
 			productId;
 
+	public static final Creator<BinData> CREATOR = BinData::new;
+
 	public BinData() {
+	}
+
+	private BinData(Parcel in) {
+		commercial = in.readString();
+		countryOfIssuance = in.readString();
+		debit = in.readString();
+		durbinRegulated = in.readString();
+		healthcare = in.readString();
+		issuingBank = in.readString();
+		payroll = in.readString();
+		prepaid = in.readString();
+		productId = in.readString();
+	}
+
+	@Override
+	public void writeToParcel(Parcel dest, int flags) {
+		for (String value : new String[] {commercial, countryOfIssuance, debit, durbinRegulated, healthcare, issuingBank,
+				payroll, prepaid, productId})
+			dest.writeString(value);
+	}
+
+	@Override
+	public int describeContents() {
+		return 0;
 	}
 
 	// A value the JSON does not hold stays null.

@@ -1,16 +1,56 @@
 // Stand-in for the card library's Card, written from the binding's Register names and signatures:
-// it keeps each field and builds the card's request from them.
+// it keeps each field, builds the card's request from them, and passes through a Parcel.
 package com.belvitia.api;
 
+import android.os.Parcel;
+import android.os.Parcelable;
 import org.json.JSONException;
 import org.json.JSONObject;
 
-public class Card extends PaymentMethod {
+public class Card extends PaymentMethod implements Parcelable {
 	private String number, cvv, expirationDate, expirationMonth, expirationYear, cardholderName, firstName, lastName,
 			company, streetAddress, extendedAddress, locality, region, postalCode, countryCode, merchantAccountId;
 	private boolean shouldValidate, authenticationInsightRequested;
 
+	public static final Creator<Card> CREATOR = Card::new;
+
 	public Card() {
+	}
+
+	protected Card(Parcel in) {
+		number = in.readString();
+		cvv = in.readString();
+		expirationDate = in.readString();
+		expirationMonth = in.readString();
+		expirationYear = in.readString();
+		cardholderName = in.readString();
+		firstName = in.readString();
+		lastName = in.readString();
+		company = in.readString();
+		streetAddress = in.readString();
+		extendedAddress = in.readString();
+		locality = in.readString();
+		region = in.readString();
+		postalCode = in.readString();
+		countryCode = in.readString();
+		merchantAccountId = in.readString();
+		shouldValidate = in.readInt() != 0;
+		authenticationInsightRequested = in.readInt() != 0;
+	}
+
+	@Override
+	public void writeToParcel(Parcel dest, int flags) {
+		for (String value : new String[] {number, cvv, expirationDate, expirationMonth, expirationYear, cardholderName,
+				firstName, lastName, company, streetAddress, extendedAddress, locality, region, postalCode, countryCode,
+				merchantAccountId})
+			dest.writeString(value);
+		dest.writeInt(shouldValidate ? 1 : 0);
+		dest.writeInt(authenticationInsightRequested ? 1 : 0);
+	}
+
+	@Override
+	public int describeContents() {
+		return 0;
 	}
 
 	@Override
