@@ -12,9 +12,6 @@ namespace Com.Belvitia.Api {
 		[global::Android.Runtime.Register ("onResult", "(Lcom/belvitia/api/CardNonce;Ljava/lang/Exception;)V", "GetOnResult_Lcom_belvitia_api_CardNonce_Ljava_lang_Exception_Handler:Com.Belvitia.Api.ICardTokenizeCallbackInvoker, Com.Belvitia.Api.Card")]
 		void OnResult (global::Com.Belvitia.Api.CardNonce? p0, global::Java.Lang.Exception? p1);
 	}
-}
-
-namespace Com.Belvitia.Api {
 
 	// Wraps a Java CardTokenizeCallback, and holds the handler through which Java calls the OnResult
 	// of the app's own callback.
