@@ -11,7 +11,7 @@ namespace Java.Lang {
 
 		// An object of a managed class gets a Java peer: a proxy for the bound Java interfaces that
 		// its class implements, whose calls run the binding's own handlers.
-		public Object () => Handle = Jvm.Take (Peers.Create (this), JniHandleOwnership.TransferLocalRef);
+		public Object () => SetHandle (Peers.Create (this), JniHandleOwnership.TransferLocalRef);
 
 		public Object (IntPtr handle, JniHandleOwnership transfer) => SetHandle (handle, transfer);
 

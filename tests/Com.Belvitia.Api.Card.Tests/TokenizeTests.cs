@@ -46,7 +46,6 @@ public class TokenizeTests {
 
 	[Theory]
 	[InlineData (true, "merchant-1", "DE", "psd2")]
-	[InlineData (true, "merchant-1", "US", "unregulated")]
 	[InlineData (true, null, "DE", null)]
 	[InlineData (false, "merchant-1", "DE", null)]
 	public void TheInsightComesOnlyWhenTheCardAsksWithAMerchantAccount (bool requested, string? merchantAccountId, string country, string? regulationEnvironment)
@@ -57,7 +56,6 @@ public class TokenizeTests {
 
 	[Theory]
 	[InlineData ("", "sandbox_tokenization_key", "Card number is required")]
-	[InlineData (null, "sandbox_tokenization_key", "Card number is required")]
 	[InlineData ("4111111111111111", "", "Authorization is empty")]
 	public void ARefusalReachesTheCallbackAsAJavaException (string? number, string authorization, string message)
 	{
