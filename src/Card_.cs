@@ -217,7 +217,7 @@ namespace Com.Belvitia.Api
         /// effect.
         /// </summary>
         [Register("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-        public unsafe void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
+        public virtual unsafe void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
         {
             try
             {
