@@ -267,10 +267,9 @@ namespace Com.Belvitia.Api
             [Register("getApiPath", "()Ljava/lang/String;", "GetGetApiPathHandler")]
             get
             {
-                // The local reference is read into a managed string and then released. The
-                // null-forgiving operator only silences the compiler: the declared type stays
-                // nullable and a null from Java still comes through as null.
-                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getApiPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+                // The local reference is read into a managed string and then released. A null from
+                // Java comes through as null.
+                return JNIEnv.GetString(_members.InstanceMethods.InvokeVirtualObjectMethod("getApiPath.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -956,15 +955,11 @@ namespace Com.Belvitia.Api
             return cb_setMerchantAccountId_SetMerchantAccountId_Ljava_lang_String__V;
         }
 
-        /// <summary>
-        /// The parameter is named differently from the other setter callbacks but behaves the same:
-        /// a null Java string sets the property to null.
-        /// </summary>
-        private static void n_SetMerchantAccountId_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_id)
+        private static void n_SetMerchantAccountId_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             Card_ card = Java.Lang.Object.GetObject<Card_>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            string? id = JNIEnv.GetString(native_id, JniHandleOwnership.DoNotTransfer);
-            card.MerchantAccountId = id;
+            string? value = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
+            card.MerchantAccountId = value;
         }
 
         /// <summary>
