@@ -332,26 +332,26 @@ namespace Com.Belvitia.Api {
 			return cb_writeToParcel_Landroid_os_Parcel_I;
 		}
 
-		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, int native_i)
+		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_dest, int native_flags)
 		{
 			global::Com.Belvitia.Api.BinData __this = global::Java.Lang.Object.GetObject<global::Com.Belvitia.Api.BinData> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Android.OS.Parcel? dest = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_dest, JniHandleOwnership.DoNotTransfer);
 			// Casting to the flags enum does not validate the value, so any bits Java sends are
 			// kept as they are.
-			global::Android.OS.ParcelableWriteFlags i = (global::Android.OS.ParcelableWriteFlags) native_i;
-			__this.WriteToParcel (dest, i);
+			global::Android.OS.ParcelableWriteFlags flags = (global::Android.OS.ParcelableWriteFlags) native_flags;
+			__this.WriteToParcel (dest, flags);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.belvitia.api']/class[@name='BinData']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? dest, global::Android.OS.ParcelableWriteFlags i)
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? dest, global::Android.OS.ParcelableWriteFlags flags)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (dest);
 				// Turned back into the plain int that the Java signature expects.
-				__args [1] = new JniArgumentValue ((int) i);
+				__args [1] = new JniArgumentValue ((int) flags);
 				// Virtual dispatch, so an override in a Java subclass runs instead of the base
 				// method.
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
