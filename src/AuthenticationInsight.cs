@@ -124,17 +124,17 @@ namespace Com.Belvitia.Api {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.belvitia.api']/class[@name='AuthenticationInsight']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? p0, global::Android.OS.ParcelableWriteFlags p1)
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel? dest, global::Android.OS.ParcelableWriteFlags flags)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-				__args [0] = new JniArgumentValue (p0);
-				__args [1] = new JniArgumentValue ((int) p1);
+				__args [0] = new JniArgumentValue (dest);
+				__args [1] = new JniArgumentValue ((int) flags);
 				_members.InstanceMethods.InvokeVirtualVoidMethod ("writeToParcel.(Landroid/os/Parcel;I)V", this, __args);
 			} finally {
 				// Keeps the parcel wrapper reachable until the Java call returns, so its reference
 				// is not released while Java is still writing into it.
-				GC.KeepAlive (p0);
+				GC.KeepAlive (dest);
 			}
 		}
 
