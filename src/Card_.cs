@@ -205,7 +205,7 @@ namespace Com.Belvitia.Api
             // DoNotTransfer: both references belong to the Java caller for the length of the call,
             // so the wrappers must not delete them.
             Card_ card = Java.Lang.Object.GetObject<Card_>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            Android.OS.Parcel dest = Java.Lang.Object.GetObject<Android.OS.Parcel>(native_dest, JniHandleOwnership.DoNotTransfer)!;
+            Android.OS.Parcel? dest = Java.Lang.Object.GetObject<Android.OS.Parcel>(native_dest, JniHandleOwnership.DoNotTransfer);
             // The raw int is cast without checking, so bits with no named enum value are kept as
             // they are.
             Android.OS.ParcelableWriteFlags flags = (Android.OS.ParcelableWriteFlags)native_flags;
@@ -217,7 +217,7 @@ namespace Com.Belvitia.Api
         /// effect.
         /// </summary>
         [Register("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
-        public virtual unsafe void WriteToParcel(Android.OS.Parcel dest, Android.OS.ParcelableWriteFlags flags)
+        public virtual unsafe void WriteToParcel(Android.OS.Parcel? dest, Android.OS.ParcelableWriteFlags flags)
         {
             try
             {
